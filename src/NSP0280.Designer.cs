@@ -527,25 +527,25 @@ namespace KSP {
       // Column1
       // 
       this.Column1.HeaderText = "chk";
-      this.Column1.Name = "Column1";
+      this.Column1.Name = "checkbox";
       this.Column1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
       this.Column1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
       // 
       // hin_bunrui
       // 
       this.hin_bunrui.HeaderText = "得意先";
-      this.hin_bunrui.Name = "hin_bunrui";
+      this.hin_bunrui.Name = "cd_customer";
       this.hin_bunrui.Width = 120;
       // 
       // Column2
       // 
       this.Column2.HeaderText = "締日";
-      this.Column2.Name = "Column2";
+      this.Column2.Name = "dt";
       // 
       // Column3
       // 
       this.Column3.HeaderText = "状態";
-      this.Column3.Name = "Column3";
+      this.Column3.Name = "status";
       // 
       // NSP0280
       // 

@@ -124,7 +124,7 @@ namespace KSP {
 		/// <summary>
 		/// 「プレビュー」「印刷」ボタン時の処理
 		/// </summary>
-		/// <param name="mode">false:プレビュー,true:印刷</param>
+		/// <param name="mode">true:プレビュー,false:印刷</param>
 		public void report(bool mode) {
 			// 必須項目チェック
 			bool bNeed = chkNeedsItem();
