@@ -13,8 +13,7 @@ namespace KSP {
 		/// コンストラクタです。
 		/// </summary>
 		public NSP0280Logic(hms.BaseSearchForm _thisForm) : base(_thisForm) {
-			// The double cast through object lets the base form type be converted to NSP0280.
-			saveForm = (NSP0280)(object)_thisForm;
+			saveForm = (NSP0280)_thisForm;
 		}
 
 		/// <summary>
@@ -148,7 +147,7 @@ namespace KSP {
 			try {
 				// The wait cursor is set inside the try, so the finally block always restores the
 				// normal cursor, even when the report fails.
-				base.cursorWait((Form)base.thisForm);
+				base.cursorWait(base.thisForm);
 				string ifName = "NSPR6180";
 				
 				System.Collections.ArrayList paramList = new System.Collections.ArrayList();
@@ -184,7 +183,7 @@ namespace KSP {
 			} catch(Exception e) {
 				throw e;
 			} finally {
-				base.cursorNormal((Form)base.thisForm);
+				base.cursorNormal(base.thisForm);
 			}
 		}
 
