@@ -86,14 +86,12 @@ namespace KSP {
 		/// </summary>
 		public void search() {
 			// 必須項目チェック
-			bool bNeed = chkNeedsItem();
-			if (!bNeed) {
+			if (!chkNeedsItem()) {
 				return;
 			}
 
 			// 日付チェック
-			bool bDate = chkDate();
-			if (!bDate) {
+			if (!chkDate()) {
 				return;
 			}
 			
@@ -126,20 +124,17 @@ namespace KSP {
 		/// <param name="mode">true:プレビュー,false:印刷</param>
 		public void report(bool mode) {
 			// 必須項目チェック
-			bool bNeed = chkNeedsItem();
-			if (!bNeed) {
+			if (!chkNeedsItem()) {
 				return;
 			}
 
 			// 日付チェック
-			bool bDate = chkDate();
-			if (!bDate) {
+			if (!chkDate()) {
 				return;
 			}
 			
 			// 選択チェック
-			bool bSelect = chkSelect();
-			if (!bSelect) {
+			if (!chkSelect()) {
 				return;
 			}
 			
@@ -174,9 +169,7 @@ namespace KSP {
 				paramList.Add(dt);
 				paramList.Add(cus);
 				
-				bool bReport;
-				bReport = base.outputReport(ifName, mode, paramList);
-				if (!bReport){
+				if (!base.outputReport(ifName, mode, paramList)){
 					return;
 				}
 			
