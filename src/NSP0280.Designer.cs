@@ -40,10 +40,10 @@ namespace KSP {
       this.btnF06 = new System.Windows.Forms.Button();
       this.btnF02 = new System.Windows.Forms.Button();
       this.grdList = new hms.BaseGrid();
-      this.Column1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-      this.hin_bunrui = new System.Windows.Forms.DataGridViewTextBoxColumn();
-      this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-      this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+      this.col_checkbox = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+      this.col_cd_customer = new System.Windows.Forms.DataGridViewTextBoxColumn();
+      this.col_dt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+      this.col_status = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.groupBox1.SuspendLayout();
       this.Frame1.SuspendLayout();
       this.Frame2.SuspendLayout();
@@ -487,10 +487,10 @@ namespace KSP {
       this.grdList.ColorManualFlg = false;
       this.grdList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Sunken;
       this.grdList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Column1,
-            this.hin_bunrui,
-            this.Column2,
-            this.Column3});
+            this.col_checkbox,
+            this.col_cd_customer,
+            this.col_dt,
+            this.col_status});
       this.grdList.CountObject = null;
       this.grdList.DeleteInsertMode = false;
       this.grdList.EnterKeyNormalMode = false;
@@ -524,28 +524,28 @@ namespace KSP {
       this.grdList.Size = new System.Drawing.Size(572, 258);
       this.grdList.TabIndex = 7;
       // 
-      // Column1
+      // col_checkbox
       // 
-      this.Column1.HeaderText = "chk";
-      this.Column1.Name = "checkbox";
-      this.Column1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-      this.Column1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+      this.col_checkbox.HeaderText = "chk";
+      this.col_checkbox.Name = "checkbox";
+      this.col_checkbox.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+      this.col_checkbox.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
       // 
-      // hin_bunrui
+      // col_cd_customer
       // 
-      this.hin_bunrui.HeaderText = "得意先";
-      this.hin_bunrui.Name = "cd_customer";
-      this.hin_bunrui.Width = 120;
+      this.col_cd_customer.HeaderText = "得意先";
+      this.col_cd_customer.Name = "cd_customer";
+      this.col_cd_customer.Width = 120;
       // 
-      // Column2
+      // col_dt
       // 
-      this.Column2.HeaderText = "締日";
-      this.Column2.Name = "dt";
+      this.col_dt.HeaderText = "締日";
+      this.col_dt.Name = "dt";
       // 
-      // Column3
+      // col_status
       // 
-      this.Column3.HeaderText = "状態";
-      this.Column3.Name = "status";
+      this.col_status.HeaderText = "状態";
+      this.col_status.Name = "status";
       // 
       // NSP0280
       // 
@@ -596,10 +596,10 @@ namespace KSP {
     public System.Windows.Forms.GroupBox groupBox2;
     private hms.BaseGrid grdList;
     private System.Windows.Forms.Button btnF06;
-    private System.Windows.Forms.DataGridViewCheckBoxColumn Column1;
-    private System.Windows.Forms.DataGridViewTextBoxColumn hin_bunrui;
-    private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
-    private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
+    private System.Windows.Forms.DataGridViewCheckBoxColumn col_checkbox;
+    private System.Windows.Forms.DataGridViewTextBoxColumn col_cd_customer;
+    private System.Windows.Forms.DataGridViewTextBoxColumn col_dt;
+    private System.Windows.Forms.DataGridViewTextBoxColumn col_status;
     private System.Windows.Forms.Button btnF02;
     private hms.BaseTextBox name_customer;
   }
