@@ -104,18 +104,18 @@ namespace KSP {
 		/// 「全選択」時の処理
 		/// </summary>
 		public void checkAll() {
-			System.Collections.Hashtable lockValue = new System.Collections.Hashtable();
-			lockValue.Add("checkbox", true);
-			base.setListFieldAllValue("grdList", lockValue);
+			System.Collections.Hashtable values = new System.Collections.Hashtable();
+			values.Add("checkbox", true);
+			base.setListFieldAllValue("grdList", values);
 		}
 		
 		/// <summary>
 		/// 「全解除」時の処理
 		/// </summary>
 		public void cancelAll() {
-			System.Collections.Hashtable lockValue = new System.Collections.Hashtable();
-			lockValue.Add("checkbox", false);
-			base.setListFieldAllValue("grdList", lockValue);
+			System.Collections.Hashtable values = new System.Collections.Hashtable();
+			values.Add("checkbox", false);
+			base.setListFieldAllValue("grdList", values);
 		}
 		
 		/// <summary>
