@@ -102,7 +102,7 @@ namespace KSP {
       this.baseLabel1.Size = new System.Drawing.Size(35, 13);
       this.baseLabel1.TabIndex = 5;
       this.baseLabel1.Text = "締日";
-      this.baseLabel1.TextKind = ((hms.ControlUtil.TextKinds)(0));
+      this.baseLabel1.TextKind = hms.ControlUtil.TextKinds.Text;
       this.baseLabel1.Value = "締日";
       // 
       // dts_year
@@ -136,7 +136,7 @@ namespace KSP {
       this.dts_year.TabIndex = 1;
       this.dts_year.Text = "9999";
       this.dts_year.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-      this.dts_year.TextKind = ((hms.ControlUtil.TextKinds)(8));
+      this.dts_year.TextKind = hms.ControlUtil.TextKinds.Year;
       this.dts_year.ToUpper = false;
       this.dts_year.Value = "9999";
       // 
@@ -204,7 +204,7 @@ namespace KSP {
       this.name_customer.TabIndex = 10;
       this.name_customer.TabStop = false;
       this.name_customer.Text = "あああああ";
-      this.name_customer.TextKind = ((hms.ControlUtil.TextKinds)(0));
+      this.name_customer.TextKind = hms.ControlUtil.TextKinds.Text;
       this.name_customer.ToUpper = false;
       this.name_customer.Value = "あああああ";
       // 
@@ -239,7 +239,7 @@ namespace KSP {
       this.cd_customer.TabIndex = 4;
       this.cd_customer.Text = "9999";
       this.cd_customer.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-      this.cd_customer.TextKind = ((hms.ControlUtil.TextKinds)(0));
+      this.cd_customer.TextKind = hms.ControlUtil.TextKinds.Text;
       this.cd_customer.ToUpper = false;
       this.cd_customer.Value = "9999";
       // 
@@ -255,7 +255,7 @@ namespace KSP {
       this.baseLabel3.Size = new System.Drawing.Size(49, 13);
       this.baseLabel3.TabIndex = 11;
       this.baseLabel3.Text = "得意先";
-      this.baseLabel3.TextKind = ((hms.ControlUtil.TextKinds)(0));
+      this.baseLabel3.TextKind = hms.ControlUtil.TextKinds.Text;
       this.baseLabel3.Value = "得意先";
       // 
       // dts_day
@@ -289,7 +289,7 @@ namespace KSP {
       this.dts_day.TabIndex = 3;
       this.dts_day.Text = "99";
       this.dts_day.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-      this.dts_day.TextKind = ((hms.ControlUtil.TextKinds)(1));
+      this.dts_day.TextKind = hms.ControlUtil.TextKinds.Number;
       this.dts_day.ToUpper = false;
       this.dts_day.Value = "99";
       // 
@@ -305,7 +305,7 @@ namespace KSP {
       this.baseLabel2.Size = new System.Drawing.Size(21, 13);
       this.baseLabel2.TabIndex = 9;
       this.baseLabel2.Text = "日";
-      this.baseLabel2.TextKind = ((hms.ControlUtil.TextKinds)(0));
+      this.baseLabel2.TextKind = hms.ControlUtil.TextKinds.Text;
       this.baseLabel2.Value = "日";
       // 
       // baseLabel5
@@ -320,7 +320,7 @@ namespace KSP {
       this.baseLabel5.Size = new System.Drawing.Size(21, 13);
       this.baseLabel5.TabIndex = 7;
       this.baseLabel5.Text = "年";
-      this.baseLabel5.TextKind = ((hms.ControlUtil.TextKinds)(0));
+      this.baseLabel5.TextKind = hms.ControlUtil.TextKinds.Text;
       this.baseLabel5.Value = "年";
       // 
       // dts_month
@@ -354,7 +354,7 @@ namespace KSP {
       this.dts_month.TabIndex = 2;
       this.dts_month.Text = "99";
       this.dts_month.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-      this.dts_month.TextKind = ((hms.ControlUtil.TextKinds)(1));
+      this.dts_month.TextKind = hms.ControlUtil.TextKinds.Number;
       this.dts_month.ToUpper = false;
       this.dts_month.Value = "99";
       // 
@@ -370,7 +370,7 @@ namespace KSP {
       this.baseLabel4.Size = new System.Drawing.Size(21, 13);
       this.baseLabel4.TabIndex = 5;
       this.baseLabel4.Text = "月";
-      this.baseLabel4.TextKind = ((hms.ControlUtil.TextKinds)(0));
+      this.baseLabel4.TextKind = hms.ControlUtil.TextKinds.Text;
       this.baseLabel4.Value = "月";
       // 
       // Frame1
